@@ -1,0 +1,58 @@
+using UnityEngine;
+using System;
+using System.IO;
+
+public class LoadFirst : MonoBehaviour {
+    private string timepath;
+    private string path;
+    private string textValue;
+    public GameObject Uirootyd;
+	// Use this for initialization
+	void Awake () {
+    }
+    void Start()
+    {
+       
+        print("首次登陆");
+        PlayerPrefs.SetString("isload", "yes");
+        
+        timepath = Application.dataPath;
+        // Drops the last segment of dataPath so the folder sits beside it: "/app/Data" gives
+        // "/app/Resource/FirstIn".
+        timepath = (timepath.Remove(timepath.LastIndexOf("/"))) + "/Resource/FirstIn";
+        if (!Directory.Exists(timepath))
+        {
+            Directory.CreateDirectory(timepath);
+        }
+        path = timepath + "/firstOrNot.txt";
+        // Absent file: write "0" and leave the guide as the scene set it. "0": show the guide and
+        // store "1". Anything else: hide the guide.
+        if (File.Exists(path))
+        {
+            string load = File.ReadAllText(path);
+            textValue = load;
+            if (textValue == "0")
+            {
+                Uirootyd.SetActive(true);
+                try
+                {
+                    File.WriteAllText(path, "1");
+                }
+                catch (Exception)
+                {
+                }
+            }
+            else
+            {
+                Uirootyd.SetActive(false);
+            }
+        }
+        else
+        {
+            File.WriteAllText(path, "0");
+        }
+    }
+	void Update () {
+	
+	}
+}

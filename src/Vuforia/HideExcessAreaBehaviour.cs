@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Vuforia {
+/// <summary>
+/// Mobile wrapper for the HideExcessAreaAbstractBehaviour class.
+/// </summary>
+public class HideExcessAreaBehaviour : HideExcessAreaAbstractBehaviour {
+
+}
+
+} // namespace Vuforia
