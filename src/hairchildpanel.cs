@@ -23,7 +23,8 @@ public class hairchildpanel : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		// Button hairN is wired to SetUIN. The id passed to ChangeMesh and the texture file number
-		// follow the same order, e.g. hair5 gives "005" and Hair-005.
+		// follow the same order, e.g. hair5 gives "005" and Hair-005. hair13 reuses mesh "003"
+		// with Hair-013, as there is no mesh 013.
 		UIEventListener.Get(hair1).onClick = SetUI1;
 		UIEventListener.Get(hair2).onClick = SetUI2;
 		UIEventListener.Get(hair3).onClick = SetUI3;
@@ -102,6 +103,8 @@ public class hairchildpanel : MonoBehaviour {
 		GameObject.Find("hair").renderer.materials[0].mainTexture = Resources.Load ("dzk/Texture3/Hair-012")as Texture;
     }
 	void SetUI13(GameObject go){
+		AvatarSys.instance.ChangeMesh("hair","003");
+		GameObject.Find("hair").renderer.materials[0].mainTexture = Resources.Load ("dzk/Texture3/Hair-013")as Texture;
 	}
 
 	// Update is called once per frame
