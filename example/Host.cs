@@ -13,6 +13,7 @@ public class Host
     private static readonly int[] DollMaterials = { 3, 5, 1, 1, 1, 1 };
     private static readonly string[] SourceParts = { "hair", "neck", "headtop" };
     private static readonly int[] SourceIds = { 12, 8, 3 };
+    private static readonly string[] Commands = { "click", "key", "drag", "send", "track", "wait", "show" };
 
     public Host()
     {
@@ -73,6 +74,10 @@ public class Host
         string command = words[0];
         int arguments = words.Length - 1;
         GameObject go = arguments > 0 ? GameObject.Find(words[1]) : null;
+        if (Array.IndexOf(Commands, command) < 0)
+        {
+            return "unknown command " + command;
+        }
         if (command == "wait" && arguments == 1)
         {
             int frames = (int)Math.Round(float.Parse(words[1], CultureInfo.InvariantCulture) / Engine.FrameTime);
@@ -95,13 +100,9 @@ public class Host
             }
             Input.PressKey(key);
         }
-        else if (command != "click" && command != "drag" && command != "send" && command != "track")
+        else if (go == null && arguments > 0 && command != "wait" && command != "key")
         {
-            return "unknown command " + string.Join(" ", words);
-        }
-        else if (go == null)
-        {
-            return arguments == 0 ? "usage: " + command + " NAME ..." : "no active object " + words[1];
+            return "no active object " + words[1];
         }
         else if (command == "click" && arguments == 1)
         {
@@ -162,7 +163,7 @@ public class Host
         }
         Transform t = go.transform;
         Console.WriteLine(go.name + ": " + (go.activeSelf ? "active" : "inactive") + (go.activeSelf && !go.activeInHierarchy ? " (parent inactive)" : ""));
-        Console.WriteLine("  position " + t.position + ", rotation " + t.eulerAngles + ", scale " + t.localScale);
+        Console.WriteLine("  position " + t.position + ", rotation " + t.rotation.eulerAngles + ", scale " + t.localScale);
         UISprite sprite = go.GetComponent<UISprite>();
         if (sprite != null)
         {

@@ -74,9 +74,9 @@ namespace UnityEngine
             {
                 method.Invoke(target, method.GetParameters().Length == 0 ? null : new object[] { argument });
             }
-            catch (TargetInvocationException e)
+            catch (Exception e)
             {
-                LogException(e.InnerException);
+                LogException(e is TargetInvocationException ? e.InnerException : e);
             }
             return true;
         }

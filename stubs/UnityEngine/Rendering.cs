@@ -120,8 +120,6 @@ namespace UnityEngine
             Debug.Log("Animation " + name + " plays " + animation);
             return true;
         }
-
-        public bool IsPlaying(string animation) { return playing == animation; }
     }
 
     public class AudioClip : Object

@@ -63,8 +63,6 @@ namespace UnityEngine
 
         public static float deltaTime { get; private set; }
 
-        public static float time { get { return (float)now; } }
-
         internal static void Advance(float frameTime)
         {
             deltaTime = frameTime * timeScale;

@@ -161,8 +161,6 @@ namespace UnityEngine
             }
         }
 
-        public Vector3 eulerAngles { get { return rotation.eulerAngles; } }
-
         public Transform GetChild(int index) { return children[index]; }
 
         // Looks among the direct children only, as the engine does for a plain name.

@@ -67,8 +67,6 @@ namespace Vuforia
 
         public CameraDirection Direction { get; private set; } = CameraDirection.CAMERA_BACK;
 
-        public bool Running { get; private set; } = true;
-
         public bool Init(CameraDirection cameraDirection)
         {
             Direction = cameraDirection;
@@ -84,14 +82,12 @@ namespace Vuforia
 
         public bool Start()
         {
-            Running = true;
             Debug.Log("CameraDevice Start " + Direction);
             return true;
         }
 
         public bool Stop()
         {
-            Running = false;
             Debug.Log("CameraDevice Stop");
             return true;
         }
