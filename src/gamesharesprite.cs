@@ -62,9 +62,10 @@ public class gamesharesprite : MonoBehaviour
         //截屏并保存至相册,实时更新图片显示
         UICamera.mainCamera.enabled = false;
       
+        saved = false;
         StartCoroutine(ScreenshotManager.Save("MyScreenshot", "ManBan", true));
-        // This checks earlier saves only. saved is never reset, so after the first finished save
-        // it stays true.
+        // saved is cleared before each save, so this reports only this save; one that finishes
+        // later is logged by ScreenshotSaved.
         if (saved)
         {
             Debug.Log("Screenshot was successfully saved");
@@ -287,11 +288,17 @@ public class gamesharesprite : MonoBehaviour
     }
 
     /// <summary>
-    /// Runs from ScreenshotManager's event once the file is saved. saved stays true from then on.
+    /// Runs from ScreenshotManager's event once the file is saved. saved stays true until the next
+    /// save.
     /// </summary>
     void ScreenshotSaved()
     {
         Debug.Log("screenshot finished saving");
         saved = true;
+    }
+
+    void OnDestroy()
+    {
+        ScreenshotManager.ScreenshotFinishedSaving -= ScreenshotSaved;
     }
 }

@@ -29,7 +29,7 @@ public class gamesharespritea : MonoBehaviour {
 		this.ssdk.showUserHandler = GetUserInfoResultHandler;
 		this.ssdk.getFriendsHandler = GetFriendsResultHandler;
 		this.ssdk.followFriendHandler = FollowFriendResultHandler;
-		// Static event subscription that is never removed.
+		// Static event subscription, removed in OnDestroy.
 		ScreenshotManager.ScreenshotFinishedSaving += ScreenshotSaved;
 		UIEventListener.Get(gameshareqx).onClick = SetUI1;
 		UIEventListener.Get(gamebtphoto).onClick = SetUI2;
@@ -53,9 +53,10 @@ public class gamesharespritea : MonoBehaviour {
 		// NGUI camera is disabled so the UI is left out of the saved image; cam() turns it back on
 		// after the frame ends.
 		UICamera.mainCamera.enabled = false;
+		saved = false;
 		StartCoroutine(ScreenshotManager.Save("MyScreenshot", "ManBan",true));   //保存图片
 		// Save runs as a coroutine and sets saved later through ScreenshotSaved, so this check
-		// only reports a save that already finished on an earlier click.
+		// only reports this save once it has finished; a later finish is logged by ScreenshotSaved.
 		if(saved){
 			Debug.Log("Screenshot was successfully saved");
 		}
@@ -184,8 +185,7 @@ IEnumerator cam(){
 		UICamera.mainCamera.enabled = true;
 	}
 	/// <summary>
-	/// Raised by ScreenshotManager when saving finishes; saved is never reset, so it stays true
-	/// after the first save.
+	/// Raised by ScreenshotManager when saving finishes; saved stays true until the next save.
 	/// </summary>
 	void ScreenshotSaved() {
 		
@@ -194,6 +194,9 @@ IEnumerator cam(){
 		
 		saved = true;
 		
+	}
+	void OnDestroy() {
+		ScreenshotManager.ScreenshotFinishedSaving -= ScreenshotSaved;
 	}
 
 

@@ -10,10 +10,11 @@ namespace Vuforia
         public GameObject gamekqqp;
         public GameObject ControlField;
         /// <summary>
-        /// One counter is shared by pause, camera switch and the ControlField toggle. Pressing any
-        /// of them flips the branch the other two take next.
+        /// Pause, camera switch and the ControlField toggle each keep their own counter.
         /// </summary>
         private int count = 0;
+        private int pausecount = 0;
+        private int cameracount = 0;
         void Start()
         {
             UIEventListener.Get(this.gamereturn).onClick = this.SetUI1;
@@ -23,28 +24,29 @@ namespace Vuforia
         }
         private void SetUI1(GameObject go)
         {
+            Time.timeScale = 1f;
             Application.LoadLevel("mainbg");
         }
         private void SetUI2(GameObject go)
         {
 
-            if (count == 0)
+            if (pausecount == 0)
             {
                 // timeScale 0 stops scaled time, which includes tweens on scaled time and
                 // WaitForSeconds. Update still runs.
                 Time.timeScale = 0f;
-                count = 1;
+                pausecount = 1;
             }
             else
             {
                 Time.timeScale = 1f;
-                count = 0;
+                pausecount = 0;
             }
         }
         private void SetUI3(GameObject go)
         {
          
-            if (count == 0)
+            if (cameracount == 0)
             {
                 // The camera direction changes only through Stop, Deinit, Init, Start in that
                 // order.
@@ -57,17 +59,17 @@ namespace Vuforia
                 // Rotation is reset to identity first, so repeated switches give the same pose
                 // instead of adding rotations.
                 AvatarSys.instance.target.transform.Rotate(-120f, 180f, 180f);
-                count = 1;
+                cameracount = 1;
             }
             else
             {
 				//切换相机方向
                 CameraDevice.Instance.Stop();
-                // This branch does not touch the doll, so it keeps the front-camera rotation.
                 CameraDevice.Instance.Deinit();
                 CameraDevice.Instance.Init(CameraDevice.CameraDirection.CAMERA_BACK);
                 CameraDevice.Instance.Start();
-                count = 0;
+                AvatarSys.instance.target.transform.rotation = Quaternion.identity;
+                cameracount = 0;
             }
         }
 		//颜文字按钮

@@ -2,8 +2,7 @@ using UnityEngine;
 namespace Vuforia
 {
 /// <summary>
-/// Camera view toolbar. One shared count drives pause, camera switch and control field, so pressing
-/// one button changes what the next press of another does.
+/// Camera view toolbar. Pause, camera switch and control field each keep their own count.
 /// </summary>
 public class gamebtspritethreea : MonoBehaviour {
 
@@ -14,6 +13,8 @@ public class gamebtspritethreea : MonoBehaviour {
 	public GameObject ControlField;
 	public GameObject SmallMD;
 	private int count;
+	private int pausecount;
+	private int cameracount;
 	// Use this for initialization
 	void Start () {
 		
@@ -25,25 +26,25 @@ public class gamebtspritethreea : MonoBehaviour {
 		
 	}
 	/// <summary>
-	/// Leaves the camera scene while Time.timeScale may still be 0 from pause, and that value
-	/// carries over to the loaded scene.
+	/// Leaves the camera scene with Time.timeScale back at 1, as it carries over to the loaded scene.
 	/// </summary>
 	void SetUI1(GameObject go){
+		Time.timeScale = 1f;
 		Application.LoadLevel("mainbg");
 				}
 	void SetUI2(GameObject go){
 		// A timeScale of 0 stops time-based updates but still lets UI clicks through.
-		if (count == 0) {
+		if (pausecount == 0) {
 			Time.timeScale = 0.0f;
-			count = 1;
+			pausecount = 1;
 				} else {
 			
 			Time.timeScale = 1f;
-			count = 0;
+			pausecount = 0;
 		}
 		}
 	void SetUI3(GameObject go){
-		if (count == 0) {
+		if (cameracount == 0) {
 			
 			// The camera is stopped and deinitialised before Init with the new direction, then
 			// started again; this is the order the device needs to switch cameras.
@@ -54,14 +55,14 @@ public class gamebtspritethreea : MonoBehaviour {
 			// The same rotation is applied both ways; two applications bring the model back to
 			// where it started.
 			SmallMD.transform.Rotate(-180, 180, 0);
-			count = 1;
+			cameracount = 1;
 				} else {
 			CameraDevice.Instance.Stop();
 			CameraDevice.Instance.Deinit();
 			CameraDevice.Instance.Init(CameraDevice.CameraDirection.CAMERA_BACK);
 			CameraDevice.Instance.Start();
 			SmallMD.transform.Rotate(-180, 180, 0);
-			count = 0;
+			cameracount = 0;
 		}
 		}
 	void SetUI4(GameObject go){
