@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Jobs 7 to 14: the dress-up tabs, pickers, presets, mesh swap, actions and backgrounds.
+// The dress-up tabs, pickers, presets, mesh swap, actions and backgrounds.
 public class DressTests
 {
     private static readonly string[] Tabs = { "gamebtcloth1", "gamebteye1", "gamebtfx1", "gamebtkz1", "gamebtlx1", "gamebtmm1", "gamebtmouse1", "gamebtps1", "gamebtxz1", "gamebtmx1" };

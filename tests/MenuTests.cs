@@ -2,7 +2,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Jobs 1 to 6: the menus, help, more page and first-launch guide.
+// The menus, help, more page and first-launch guide.
 public class MenuTests
 {
     [Theory]
