@@ -5,18 +5,18 @@ using UnityEngine;
 /// force each state without touching count, so the next click can repeat the current state.
 /// </summary>
 public class gameqhar : MonoBehaviour {
-    private MeshRenderer obj;
-    private Color c1;
-    private Color c2;
+    private MeshRenderer meshRenderer;
+    private Color transparent;
+    private Color opaque;
     public GameObject gameqhar1;
     private int count = 0;
 
 
     void Start()
     {
-        obj = this.GetComponent<MeshRenderer>();
-        c1 = new Color(1.0f, 1.0f, 1.0f, 0);
-        c2 = new Color(1.0f, 1.0f, 1.0f, 1);
+        meshRenderer = this.GetComponent<MeshRenderer>();
+        transparent = new Color(1.0f, 1.0f, 1.0f, 0);
+        opaque = new Color(1.0f, 1.0f, 1.0f, 1);
         UIEventListener.Get(this.gameqhar1).onClick = this.SetUI1;
     }
     void Update()
@@ -24,12 +24,12 @@ public class gameqhar : MonoBehaviour {
         if (Input.GetKeyDown(KeyCode.A))
         {
             Debug.Log("aa");
-            Setc1();
+            SetTransparent();
         }
         if (Input.GetKeyDown(KeyCode.B))
         {
             Debug.Log("bb");
-            Setc2();
+            SetOpaque();
         }
     }
     private void SetUI1(GameObject go)
@@ -37,25 +37,25 @@ public class gameqhar : MonoBehaviour {
         if (count == 0)
         {
             Debug.Log("aa");
-            Setc1();
+            SetTransparent();
             count++;
         }
         else
         {
             Debug.Log("bb");
-            Setc2();
+            SetOpaque();
             count = 0;
         }
     }
-    private void Setc1()
+    private void SetTransparent()
     {
         //透明
-		((Renderer)obj).materials[1].color = c1;
+		meshRenderer.materials[1].color = transparent;
     }
-    private void Setc2()
+    private void SetOpaque()
     {
         //不透明
-		((Renderer)obj).materials[1].color = c2;
+		meshRenderer.materials[1].color = opaque;
     }
 
 }
