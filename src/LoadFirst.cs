@@ -3,7 +3,7 @@ using System;
 using System.IO;
 
 public class LoadFirst : MonoBehaviour {
-    private string timepath;
+    private string folderPath;
     private string path;
     private string textValue;
     public GameObject Uirootyd;
@@ -16,21 +16,20 @@ public class LoadFirst : MonoBehaviour {
         print("首次登陆");
         PlayerPrefs.SetString("isload", "yes");
         
-        timepath = Application.dataPath;
+        folderPath = Application.dataPath;
         // Drops the last segment of dataPath so the folder sits beside it: "/app/Data" gives
         // "/app/Resource/FirstIn".
-        timepath = (timepath.Remove(timepath.LastIndexOf("/"))) + "/Resource/FirstIn";
-        if (!Directory.Exists(timepath))
+        folderPath = (folderPath.Remove(folderPath.LastIndexOf("/"))) + "/Resource/FirstIn";
+        if (!Directory.Exists(folderPath))
         {
-            Directory.CreateDirectory(timepath);
+            Directory.CreateDirectory(folderPath);
         }
-        path = timepath + "/firstOrNot.txt";
+        path = folderPath + "/firstOrNot.txt";
         // Absent file: write "0" and leave the guide as the scene set it. "0": show the guide and
         // store "1". Anything else: hide the guide.
         if (File.Exists(path))
         {
-            string load = File.ReadAllText(path);
-            textValue = load;
+            textValue = File.ReadAllText(path);
             if (textValue == "0")
             {
                 Uirootyd.SetActive(true);
