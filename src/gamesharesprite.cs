@@ -134,10 +134,10 @@ public class gamesharesprite : MonoBehaviour
         Hashtable content = new Hashtable();
 
         //截屏图片路径赋值给content["image"]
-        string sceenShotPath = gamebtspritetwo.ScreenShotPath;
+        string screenShotPath = gamebtspritetwo.ScreenShotPath;
         content["content"] = "快来领养一只属于你的明星宝宝－@漫伴APP～";
 
-        if (File.Exists(sceenShotPath))
+        if (File.Exists(screenShotPath))
         {
             // Builds the same path that gamebtspritetwo stores, from persistentDataPath and
             // "ManBan.png".

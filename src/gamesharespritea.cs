@@ -98,9 +98,9 @@ public class gamesharespritea : MonoBehaviour {
 	/// </summary>
 	IEnumerator SetShareContent(int reqID, cn.sharesdk.unity3d.PlatformType type, string text){
 		Hashtable content = new Hashtable();
-		string sceenShotPath = gamebtspritetwoa.ScreenShotPath;
+		string screenShotPath = gamebtspritetwoa.ScreenShotPath;
 		content["content"] = "快来领养一只属于你的明星宝宝－@漫伴APP～";
-		if(File.Exists(sceenShotPath)){
+		if(File.Exists(screenShotPath)){
 			// Uses the same persistentDataPath/ManBan.png that oncam stores, so the checked file
 			// and the shared file always match.
 			content["image"] = Application.persistentDataPath + "/ManBan.png";
