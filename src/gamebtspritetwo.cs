@@ -19,7 +19,7 @@ public class gamebtspritetwo : MonoBehaviour {
     public GameObject gamesprite3;
     public GameObject gamesprite4;
     //截图保存旋转变化
-    private bool isForad = true;
+    private bool isForward = true;
     private TweenPosition targetMove;
 
     public AudioSource audio;
@@ -109,10 +109,10 @@ public class gamebtspritetwo : MonoBehaviour {
     private void SetUI4(GameObject go)
     {
         Debug.Log("123");
-        if (isForad)
+        if (isForward)
         {
             targetMove.PlayForward();
-            isForad = false;
+            isForward = false;
             GameObject.Find("ARCamera").GetComponent<xuanzhuan>().enabled = true;
             //模型出现在屏幕人眼范围中
             AvatarSys.instance.target.transform.position = new Vector3(0f, -1000f, 0f);
@@ -121,7 +121,7 @@ public class gamebtspritetwo : MonoBehaviour {
             AvatarSys.instance.target.transform.localScale = new Vector3(1200f, 1200f, 1200f);
             count++;
         }
-        else if (!isForad)
+        else if (!isForward)
         {
             // Both branches take the same screenshot. They differ only in what count becomes: 2
             // after the first shot, 0 after later ones.
@@ -157,10 +157,10 @@ public class gamebtspritetwo : MonoBehaviour {
     /// </summary>
     private void SetUI5(GameObject go)
     {
-        if (!isForad)
+        if (!isForward)
         {
             targetMove.PlayReverse();
-            isForad = true;
+            isForward = true;
 
             GameObject.Find("ARCamera").GetComponent<xuanzhuan>().enabled = false;
 

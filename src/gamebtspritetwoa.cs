@@ -18,7 +18,7 @@ public class gamebtspritetwoa : MonoBehaviour {
 	/// <summary>
 	/// True while lowwindow is retracted, so the next SetUI4 click plays the tween forward.
 	/// </summary>
-	private bool isForad = true;
+	private bool isForward = true;
 	private TweenPosition targetMove;
 	public GameObject sharewindow;
 	public GameObject gamesprite3;
@@ -82,9 +82,9 @@ public class gamebtspritetwoa : MonoBehaviour {
 		Debug.Log ("123");
 		// First press opens the panel, enables the xuanzhuana component on the object named
 		// "ARCamera" (which must exist), and resets SmallMD to position (0,164,0) and scale 1200.
-		if (isForad) {
+		if (isForward) {
 			targetMove.PlayForward();//播放正方向
-			isForad = false;
+			isForward = false;
 			GameObject.Find("ARCamera").GetComponent<xuanzhuana> ().enabled = true;
 			SmallMD.transform.position = new Vector3(0, 164, 0);
 			SmallMD.transform.rotation = Quaternion.identity;
@@ -92,7 +92,7 @@ public class gamebtspritetwoa : MonoBehaviour {
 			// Starts at 1 after opening; both screenshot branches do the same work, and count only
 			// cycles 1, 2, 0.
 			count++;
-				} else if (!isForad){
+				} else if (!isForward){
 			if (count == 1) {
 				Debug.Log ("789");
 				audio.Play ();
@@ -116,9 +116,9 @@ public class gamebtspritetwoa : MonoBehaviour {
 		}
 	void SetUI5(GameObject go){
 		// Only acts when the panel is out, so repeated clicks do not replay the reverse tween.
-		if (!isForad) {
+		if (!isForward) {
 			targetMove.PlayReverse();// 播放反方向
-			isForad = true;
+			isForward = true;
 			GameObject.Find("ARCamera").GetComponent<xuanzhuana> ().enabled = false;
 
 				}

@@ -13,7 +13,7 @@ public class sharerectest : MonoBehaviour {
     int fontSize;
     Rect panel;
     Rect btnProfile;
-    private bool isForad = true;
+    private bool isForward = true;
     const int RECBAR_PROFILE = 1;
     const int RECBAR_START = 2;
     const int RECBAR_STOP = 3;
@@ -36,12 +36,12 @@ public class sharerectest : MonoBehaviour {
     //录制相关方法
     private void onRecBarAction(string action)
     {
-        int tmp = -1;
-        if (!int.TryParse(action, out tmp))
+        int actionId = -1;
+        if (!int.TryParse(action, out actionId))
         {
             return;
         }
-        switch (tmp)
+        switch (actionId)
         {
             case RECBAR_PROFILE:
                 {
@@ -101,10 +101,10 @@ public class sharerectest : MonoBehaviour {
     }
     private void SetUI2(GameObject go)
     {
-        if (!isForad)
+        if (!isForward)
         {
             targetMove.PlayReverse();
-            isForad = true;
+            isForward = true;
             count = 0;
 
         }
