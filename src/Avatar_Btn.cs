@@ -8,12 +8,12 @@ using System.Collections.Generic;
 /// </summary>
 public class Avatar_Btn : MonoBehaviour {
 	/// <summary>
-	/// Every branch acts only when this is 0. Nothing shown ever changes it, so as the code stands
-	/// each branch runs on every click.
+	/// Every branch acts only when this is 0. Nothing changes it, so each branch runs on every
+	/// click.
 	/// </summary>
 	private int count = 0;
 	/// <summary>
-	/// Declared but not read or written anywhere in the shown code.
+	/// Declared but never read or written.
 	/// </summary>
 	static private Dictionary<string, int> seqLib;
 	/// <summary>

@@ -101,8 +101,8 @@ namespace Vuforia
 				AvatarSys.instance.target.transform.localScale=new Vector3(500f,500f,500f);   //模型大小
 				// Find needs an active object named ARCamera that carries a xuanzhuan component.
 				// If either is missing, the exception here stops the method before any card's
-				// outfit is applied. Nothing shown re-enables the component, not even
-				// OnTrackingLost.
+				// outfit is applied. OnTrackingLost does not re-enable the component; the photo
+				// button of gamebtspritetwo does.
 				GameObject.Find("ARCamera").GetComponent<xuanzhuan>().enabled = false;
 			}
 			// Names are compared exactly and case-sensitively. A card that matches none of these
